@@ -37,7 +37,7 @@ public class AddItemTips : MonoBehaviour
         tweenPath.nodes = coinPath();
 
         Vector3[] path = iTweenPath.GetPath("New Path 1");
-        iTween.MoveTo(item, iTween.Hash("New Path 1", path, "time", 5, "easetype", iTween.EaseType.spring));
+        iTween.MoveTo(item, iTween.Hash("path", path, "time", 5, "easetype", iTween.EaseType.spring));
     }
 
     static List<Vector3> coinPath() {
