@@ -38,6 +38,7 @@ public class AddItemTips : MonoBehaviour
 
         Vector3[] path = iTweenPath.GetPath("New Path 1");
         iTween.MoveTo(item, iTween.Hash("path", path, "time", 5, "easetype", iTween.EaseType.spring));
+        GameObject.Destroy(item, 5f);
     }
 
     static List<Vector3> coinPath() {
