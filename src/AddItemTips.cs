@@ -23,10 +23,10 @@ public class AddItemTips : MonoBehaviour
     }
 
 
-    public static void ShowItemTipWithItween(Transform trans, string str)
+    public static void ShowItemTipWithItween(Transform trans, string parentName)
     {
         GameObject item = GameObject.Instantiate(ItemPrefab, trans);
-        item.transform.parent = GameObject.Find(str).transform;
+        item.transform.parent = GameObject.Find(parentName).transform;
         item.transform.localPosition = trans.localPosition;
 
         iTweenPath tweenPath = item.AddComponent<iTweenPath>();
